@@ -35,8 +35,8 @@ namespace MyFolders
             get
             {
                 //Check where my exe is at
-                string myStartupPath = System.Reflection.Assembly.GetExecutingAssembly().Location.Substring(0, System.Reflection.Assembly.GetExecutingAssembly().Location.LastIndexOf(@"\"));
-                myStartupPath += @"\MyFolders.exe";
+                string myStartupPath = System.Reflection.Assembly.GetExecutingAssembly().Location.Substring(0, System.Reflection.Assembly.GetExecutingAssembly().Location.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+                myStartupPath += System.IO.Path.DirectorySeparatorChar + "MyFolders.exe";
 
                 //Open the registry
                 RegistryKey Reg = Registry.CurrentUser.OpenSubKey(RUN_LOCATION);
