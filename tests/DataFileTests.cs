@@ -15,7 +15,7 @@ namespace MyFolders.Tests
             File.Delete(Application.StartupPath + "\\myfoldersettings.dat");
         }
 
-        private static GChildren Child(string sRecordID, string sFolderpath)
+        private static GChildren NewChild(string sRecordID, string sFolderpath)
         {
             GChildren Child = new GChildren();
             Child.Type = "FOLDER";
@@ -35,11 +35,11 @@ namespace MyFolders.Tests
         [Test]
         public void SavedFoldersLoadBackIntoEmptiedLists()
         {
-            ArrayList saved = new ArrayList { Child("3", "C:\\DOCS"), Child("4", "D:\\MUSIC") };
+            ArrayList saved = new ArrayList { NewChild("3", "C:\\DOCS"), NewChild("4", "D:\\MUSIC") };
             GFunctions.SaveFolders(saved);
 
             ArrayList parents = new ArrayList { new GParents("OLD", "") };
-            ArrayList children = new ArrayList { Child("9", "E:\\OLD") };
+            ArrayList children = new ArrayList { NewChild("9", "E:\\OLD") };
             GFunctions.LoadFolders(ref parents, ref children);
 
             Assert.AreEqual(0, parents.Count);
