@@ -26,6 +26,7 @@ namespace MyFolders
             RegistryKey Reg = Registry.CurrentUser.CreateSubKey(RUN_LOCATION);
 
             Reg.SetValue(VALUE_NAME, sPath);
+            Reg.Close();
         }
         /// <summary>
         /// IsAutoStartEnabled
@@ -49,6 +50,7 @@ namespace MyFolders
 
                 //Read the "Value" we stored for our application
                 string regStartupPath = (string)Reg.GetValue(VALUE_NAME);
+                Reg.Close();
 
                 //If never created, it will be null, so return false
                 if (regStartupPath == null)
@@ -75,6 +77,7 @@ namespace MyFolders
             {
                 //Ignore any error while deleting the registry, may be registry doesn't exists, etc.
             }//try
+            Reg.Close();
         }
     }
 }
